@@ -482,8 +482,6 @@ namespace Perfect.Dictionary.Product.DS {
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class INVENTORY_DETAILRow : global::System.Data.DataRow {
-            
-            private INVENTORY_DETAILDataTable tableINVENTORY_DETAIL;
 
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 			public string Serial
