@@ -183,7 +183,7 @@ public class DsProductDelTests
     }
 
     [Fact]
-    public void ClonedProductTableReadsItsTypedColumns()
+    public void ClonedProductTableAndDataSetChangesReadTheirTypedColumns()
     {
         dsProductDel ds = new dsProductDel();
         dsProductDel.PRODUCTDataTable clone = (dsProductDel.PRODUCTDataTable)ds.PRODUCT.Clone();
@@ -199,5 +199,15 @@ public class DsProductDelTests
         Assert.Equal("admin", product.UserID);
         Assert.True(product.IsSerialNull());
         Assert.Empty(product.GetINVENTORY_DETAILRows());
+
+        AddProduct(ds, "SP01");
+        AddInward(ds, "SP01");
+        AddOutward(ds, "SP01");
+        dsProductDel changes = (dsProductDel)ds.GetChanges();
+        Assert.Same(changes.Tables["PRODUCT"], changes.PRODUCT);
+        dsProductDel.PRODUCTRow changed = (dsProductDel.PRODUCTRow)Assert.Single(changes.PRODUCT.Rows);
+        Assert.Equal(2.5m, changed.Height);
+        Assert.Equal("NK01", Assert.Single(changed.GetSTOCK_INWARD_DETAILRows()).Inward_ID);
+        Assert.True(Assert.Single(changed.GetSTOCK_OUTWARD_DETAILRows()).Active);
     }
 }

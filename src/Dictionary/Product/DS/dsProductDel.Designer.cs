@@ -66,11 +66,38 @@ namespace Perfect.Dictionary.Product.DS {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override global::System.Data.DataSet Clone() {
+            dsProductDel cln = ((dsProductDel)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
             global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
             this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
             stream.Position = 0;
             return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.tablePRODUCT = ((PRODUCTDataTable)(base.Tables["PRODUCT"]));
+            if ((this.tablePRODUCT != null)) {
+                this.tablePRODUCT.InitVars();
+            }
+            this.tableINVENTORY_DETAIL = ((INVENTORY_DETAILDataTable)(base.Tables["INVENTORY_DETAIL"]));
+            if ((this.tableINVENTORY_DETAIL != null)) {
+                this.tableINVENTORY_DETAIL.InitVars();
+            }
+            this.tableSTOCK_INWARD_DETAIL = ((STOCK_INWARD_DETAILDataTable)(base.Tables["STOCK_INWARD_DETAIL"]));
+            if ((this.tableSTOCK_INWARD_DETAIL != null)) {
+                this.tableSTOCK_INWARD_DETAIL.InitVars();
+            }
+            this.tableSTOCK_OUTWARD_DETAIL = ((STOCK_OUTWARD_DETAILDataTable)(base.Tables["STOCK_OUTWARD_DETAIL"]));
+            if ((this.tableSTOCK_OUTWARD_DETAIL != null)) {
+                this.tableSTOCK_OUTWARD_DETAIL.InitVars();
+            }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1673,6 +1700,41 @@ namespace Perfect.Dictionary.Product.DS {
             public event STOCK_INWARD_DETAILRowChangeEventHandler STOCK_INWARD_DETAILRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnInward_ID = base.Columns["Inward_ID"];
+                this.columnProduct_ID = base.Columns["Product_ID"];
+                this.columnProductName = base.Columns["ProductName"];
+                this.columnRefType = base.Columns["RefType"];
+                this.columnStock_ID = base.Columns["Stock_ID"];
+                this.columnLev1 = base.Columns["Lev1"];
+                this.columnLev2 = base.Columns["Lev2"];
+                this.columnLev3 = base.Columns["Lev3"];
+                this.columnLev4 = base.Columns["Lev4"];
+                this.columnUnit = base.Columns["Unit"];
+                this.columnUnitConvert = base.Columns["UnitConvert"];
+                this.columnVat = base.Columns["Vat"];
+                this.columnCurrentQty = base.Columns["CurrentQty"];
+                this.columnQuantity = base.Columns["Quantity"];
+                this.columnUnitPrice = base.Columns["UnitPrice"];
+                this.columnAmount = base.Columns["Amount"];
+                this.columnQtyConvert = base.Columns["QtyConvert"];
+                this.columnDiscount = base.Columns["Discount"];
+                this.columnCharge = base.Columns["Charge"];
+                this.columnLimit = base.Columns["Limit"];
+                this.columnWidth = base.Columns["Width"];
+                this.columnHeight = base.Columns["Height"];
+                this.columnOrgin = base.Columns["Orgin"];
+                this.columnSize = base.Columns["Size"];
+                this.columnColor = base.Columns["Color"];
+                this.columnBatch = base.Columns["Batch"];
+                this.columnSerial = base.Columns["Serial"];
+                this.columnChassyNo = base.Columns["ChassyNo"];
+                this.columnIME = base.Columns["IME"];
+                this.columnStoreID = base.Columns["StoreID"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
@@ -2084,6 +2146,41 @@ namespace Perfect.Dictionary.Product.DS {
             public event STOCK_OUTWARD_DETAILRowChangeEventHandler STOCK_OUTWARD_DETAILRowDeleting;
             
             public event STOCK_OUTWARD_DETAILRowChangeEventHandler STOCK_OUTWARD_DETAILRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnProduct_ID = base.Columns["Product_ID"];
+                this.columnStock_ID = base.Columns["Stock_ID"];
+                this.columnRefType = base.Columns["RefType"];
+                this.columnProductName = base.Columns["ProductName"];
+                this.columnVat = base.Columns["Vat"];
+                this.columnLev1 = base.Columns["Lev1"];
+                this.columnLev2 = base.Columns["Lev2"];
+                this.columnLev3 = base.Columns["Lev3"];
+                this.columnLev4 = base.Columns["Lev4"];
+                this.columnUnit = base.Columns["Unit"];
+                this.columnUnitConvert = base.Columns["UnitConvert"];
+                this.columnCurrentQty = base.Columns["CurrentQty"];
+                this.columnQuantity = base.Columns["Quantity"];
+                this.columnUnitPrice = base.Columns["UnitPrice"];
+                this.columnAmount = base.Columns["Amount"];
+                this.columnQtyConvert = base.Columns["QtyConvert"];
+                this.columnDiscount = base.Columns["Discount"];
+                this.columnCharge = base.Columns["Charge"];
+                this.columnCost = base.Columns["Cost"];
+                this.columnProfit = base.Columns["Profit"];
+                this.columnBatch = base.Columns["Batch"];
+                this.columnSerial = base.Columns["Serial"];
+                this.columnChassyNo = base.Columns["ChassyNo"];
+                this.columnIME = base.Columns["IME"];
+                this.columnWidth = base.Columns["Width"];
+                this.columnHeight = base.Columns["Height"];
+                this.columnOrgin = base.Columns["Orgin"];
+                this.columnSize = base.Columns["Size"];
+                this.columnStoreID = base.Columns["StoreID"];
+                this.columnDescription = base.Columns["Description"];
+                this.columnActive = base.Columns["Active"];
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
